@@ -1,0 +1,6 @@
+namespace Wpf_graphics
+{
+    public partial class App : System.Windows.Application
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Wpf_graphics
+{
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+
+
+            // Load a picture from the disk
+            Uri uriSource = new Uri("c:/1.jpg");
+            System.Windows.Media.Imaging.BitmapImage myBitmapImage = new System.Windows.Media.Imaging.BitmapImage(uriSource);
+            Image myImg = new Image();
+            myImg.Source = myBitmapImage;
+            this.Content = myImg;
+        }
+    }
+}
