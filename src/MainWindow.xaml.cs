@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Media.Imaging;
 
 namespace Wpf_graphics
 {
@@ -13,7 +14,7 @@ namespace Wpf_graphics
 
             // Load a picture from the disk
             Uri uriSource = new Uri("c:/1.jpg");
-            System.Windows.Media.Imaging.BitmapImage myBitmapImage = new System.Windows.Media.Imaging.BitmapImage(uriSource);
+            BitmapImage myBitmapImage = new BitmapImage(uriSource);
             Image myImg = new Image();
             myImg.Source = myBitmapImage;
             this.Content = myImg;
